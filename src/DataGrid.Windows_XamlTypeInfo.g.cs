@@ -2,8 +2,6 @@
 
 namespace DataGrid.DataGrid_Windows_XamlTypeInfo
 {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks", "4.0.0.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     partial class XamlTypeInfoProvider
     {
         private Windows.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
@@ -239,6 +237,7 @@ namespace DataGrid.DataGrid_Windows_XamlTypeInfo
                 break;
             case 35:
                 userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Telerik.UI.Xaml.Controls.Primitives.AttachableObject`1<Telerik.UI.Xaml.Controls.Grid.RadDataGrid>"));
+                userType.Activator = Activate_35_DataGridDragBehavior;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;

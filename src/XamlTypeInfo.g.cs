@@ -575,5 +575,663 @@ namespace DataGrid.DataGrid_Windows_XamlTypeInfo
             var that = (global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance;
             return that.SelectionMode;
         }
+        private void set_56_RadDataGrid_SelectionMode(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance;
+            that.SelectionMode = (global::Telerik.UI.Xaml.Controls.Grid.DataGridSelectionMode)Value;
+        }
+        private object get_57_RadDataGrid_SelectedItems(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance;
+            return that.SelectedItems;
+        }
+        private object get_58_RadControl_CurrentVisualState(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.RadControl)instance;
+            return that.CurrentVisualState;
+        }
+        private object get_59_DataGridTemplateColumn_CellContentTemplate(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Grid.DataGridTemplateColumn)instance;
+            return that.CellContentTemplate;
+        }
+        private void set_59_DataGridTemplateColumn_CellContentTemplate(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Grid.DataGridTemplateColumn)instance;
+            that.CellContentTemplate = (global::Windows.UI.Xaml.DataTemplate)Value;
+        }
+        private object get_60_DataGridTemplateColumn_CellContentTemplateSelector(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Grid.DataGridTemplateColumn)instance;
+            return that.CellContentTemplateSelector;
+        }
+        private void set_60_DataGridTemplateColumn_CellContentTemplateSelector(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Grid.DataGridTemplateColumn)instance;
+            that.CellContentTemplateSelector = (global::Windows.UI.Xaml.Controls.DataTemplateSelector)Value;
+        }
+        private object get_61_DataGridTemplateColumn_SortDescriptor(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Grid.DataGridTemplateColumn)instance;
+            return that.SortDescriptor;
+        }
+        private void set_61_DataGridTemplateColumn_SortDescriptor(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Grid.DataGridTemplateColumn)instance;
+            that.SortDescriptor = (global::Telerik.UI.Xaml.Controls.Grid.SortDescriptorBase)Value;
+        }
+        private object get_62_DataGridTemplateColumn_GroupDescriptor(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Grid.DataGridTemplateColumn)instance;
+            return that.GroupDescriptor;
+        }
+        private void set_62_DataGridTemplateColumn_GroupDescriptor(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Grid.DataGridTemplateColumn)instance;
+            that.GroupDescriptor = (global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase)Value;
+        }
+        private object get_63_ChartAnnotationLabelDefinition_Format(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            return that.Format;
+        }
+        private void set_63_ChartAnnotationLabelDefinition_Format(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            that.Format = (string)Value;
+        }
+        private object get_64_ChartAnnotationLabelDefinition_Template(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            return that.Template;
+        }
+        private void set_64_ChartAnnotationLabelDefinition_Template(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            that.Template = (global::Windows.UI.Xaml.DataTemplate)Value;
+        }
+        private object get_65_ChartAnnotationLabelDefinition_DefaultVisualStyle(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            return that.DefaultVisualStyle;
+        }
+        private void set_65_ChartAnnotationLabelDefinition_DefaultVisualStyle(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            that.DefaultVisualStyle = (global::Windows.UI.Xaml.Style)Value;
+        }
+        private object get_66_ChartAnnotationLabelDefinition_Location(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            return that.Location;
+        }
+        private void set_66_ChartAnnotationLabelDefinition_Location(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            that.Location = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelLocation)Value;
+        }
+        private object get_67_ChartAnnotationLabelDefinition_HorizontalAlignment(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            return that.HorizontalAlignment;
+        }
+        private void set_67_ChartAnnotationLabelDefinition_HorizontalAlignment(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            that.HorizontalAlignment = (global::Windows.UI.Xaml.HorizontalAlignment)Value;
+        }
+        private object get_68_ChartAnnotationLabelDefinition_VerticalAlignment(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            return that.VerticalAlignment;
+        }
+        private void set_68_ChartAnnotationLabelDefinition_VerticalAlignment(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            that.VerticalAlignment = (global::Windows.UI.Xaml.VerticalAlignment)Value;
+        }
+        private object get_69_ChartAnnotationLabelDefinition_HorizontalOffset(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            return that.HorizontalOffset;
+        }
+        private void set_69_ChartAnnotationLabelDefinition_HorizontalOffset(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            that.HorizontalOffset = (double)Value;
+        }
+        private object get_70_ChartAnnotationLabelDefinition_VerticalOffset(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            return that.VerticalOffset;
+        }
+        private void set_70_ChartAnnotationLabelDefinition_VerticalOffset(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance;
+            that.VerticalOffset = (double)Value;
+        }
+        private object get_71_ChartPalette_Name(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance;
+            return that.Name;
+        }
+        private void set_71_ChartPalette_Name(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance;
+            that.Name = (string)Value;
+        }
+        private object get_72_ChartPalette_FillEntries(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance;
+            return that.FillEntries;
+        }
+        private void set_72_ChartPalette_FillEntries(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance;
+            that.FillEntries = (global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection)Value;
+        }
+        private object get_73_PaletteEntryCollection_Brushes(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection)instance;
+            return that.Brushes;
+        }
+        private object get_74_ChartPalette_SpecialFillEntries(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance;
+            return that.SpecialFillEntries;
+        }
+        private void set_74_ChartPalette_SpecialFillEntries(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance;
+            that.SpecialFillEntries = (global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection)Value;
+        }
+        private object get_75_ChartPalette_StrokeEntries(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance;
+            return that.StrokeEntries;
+        }
+        private void set_75_ChartPalette_StrokeEntries(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance;
+            that.StrokeEntries = (global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection)Value;
+        }
+        private object get_76_ChartPalette_SpecialStrokeEntries(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance;
+            return that.SpecialStrokeEntries;
+        }
+        private void set_76_ChartPalette_SpecialStrokeEntries(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance;
+            that.SpecialStrokeEntries = (global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection)Value;
+        }
+        private object get_77_HighlightStyle_FontFamily(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance;
+            return that.FontFamily;
+        }
+        private void set_77_HighlightStyle_FontFamily(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance;
+            that.FontFamily = (global::Windows.UI.Xaml.Media.FontFamily)Value;
+        }
+        private object get_78_HighlightStyle_FontWeight(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance;
+            return that.FontWeight;
+        }
+        private void set_78_HighlightStyle_FontWeight(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance;
+            that.FontWeight = (global::Telerik.UI.Xaml.Controls.Input.FontWeightName)Value;
+        }
+        private object get_79_HighlightStyle_FontStyle(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance;
+            return that.FontStyle;
+        }
+        private void set_79_HighlightStyle_FontStyle(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance;
+            that.FontStyle = (global::Windows.UI.Text.FontStyle)Value;
+        }
+        private object get_80_HighlightStyle_Foreground(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance;
+            return that.Foreground;
+        }
+        private void set_80_HighlightStyle_Foreground(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance;
+            that.Foreground = (global::Windows.UI.Xaml.Media.Brush)Value;
+        }
+        private object get_81_HighlightStyle_FontSize(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance;
+            return that.FontSize;
+        }
+        private void set_81_HighlightStyle_FontSize(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance;
+            that.FontSize = (double)Value;
+        }
+        private object get_82_CalendarCellStyle_ContentStyle(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.CalendarCellStyle)instance;
+            return that.ContentStyle;
+        }
+        private void set_82_CalendarCellStyle_ContentStyle(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.CalendarCellStyle)instance;
+            that.ContentStyle = (global::Windows.UI.Xaml.Style)Value;
+        }
+        private object get_83_CalendarCellStyle_DecorationStyle(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.CalendarCellStyle)instance;
+            return that.DecorationStyle;
+        }
+        private void set_83_CalendarCellStyle_DecorationStyle(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Input.CalendarCellStyle)instance;
+            that.DecorationStyle = (global::Windows.UI.Xaml.Style)Value;
+        }
+        private object get_84_RadRadialMenu_Items(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            return that.Items;
+        }
+        private object get_85_RadialMenuItem_ChildItems(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.ChildItems;
+        }
+        private object get_86_RadialMenuItem_ToolTipContent(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.ToolTipContent;
+        }
+        private void set_86_RadialMenuItem_ToolTipContent(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            that.ToolTipContent = Value;
+        }
+        private object get_87_RadialMenuItem_CommandParameter(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.CommandParameter;
+        }
+        private void set_87_RadialMenuItem_CommandParameter(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            that.CommandParameter = Value;
+        }
+        private object get_88_RadialMenuItem_IsEnabled(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.IsEnabled;
+        }
+        private void set_88_RadialMenuItem_IsEnabled(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            that.IsEnabled = (bool)Value;
+        }
+        private object get_89_RadialMenuItem_Command(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.Command;
+        }
+        private void set_89_RadialMenuItem_Command(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            that.Command = (global::System.Windows.Input.ICommand)Value;
+        }
+        private object get_90_RadialMenuItem_ParentItem(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.ParentItem;
+        }
+        private object get_91_RadialMenuItem_IsSelected(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.IsSelected;
+        }
+        private void set_91_RadialMenuItem_IsSelected(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            that.IsSelected = (bool)Value;
+        }
+        private object get_92_RadialMenuItem_GroupName(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.GroupName;
+        }
+        private void set_92_RadialMenuItem_GroupName(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            that.GroupName = (string)Value;
+        }
+        private object get_93_RadialMenuItem_Selectable(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.Selectable;
+        }
+        private void set_93_RadialMenuItem_Selectable(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            that.Selectable = (bool)Value;
+        }
+        private object get_94_RadialMenuItem_Deselectable(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.Deselectable;
+        }
+        private void set_94_RadialMenuItem_Deselectable(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            that.Deselectable = (bool)Value;
+        }
+        private object get_95_RadialMenuItem_Header(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.Header;
+        }
+        private void set_95_RadialMenuItem_Header(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            that.Header = Value;
+        }
+        private object get_96_RadialMenuItem_IconContent(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.IconContent;
+        }
+        private void set_96_RadialMenuItem_IconContent(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            that.IconContent = Value;
+        }
+        private object get_97_RadialMenuItem_ContentSectorBackground(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            return that.ContentSectorBackground;
+        }
+        private void set_97_RadialMenuItem_ContentSectorBackground(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance;
+            that.ContentSectorBackground = (global::Windows.UI.Xaml.Media.Brush)Value;
+        }
+        private object get_98_RadRadialMenu_ShowToolTip(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            return that.ShowToolTip;
+        }
+        private void set_98_RadRadialMenu_ShowToolTip(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            that.ShowToolTip = (bool)Value;
+        }
+        private object get_99_RadRadialMenu_IsOpen(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            return that.IsOpen;
+        }
+        private void set_99_RadRadialMenu_IsOpen(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            that.IsOpen = (bool)Value;
+        }
+        private object get_100_RadRadialMenu_StartAngle(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            return that.StartAngle;
+        }
+        private void set_100_RadRadialMenu_StartAngle(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            that.StartAngle = (double)Value;
+        }
+        private object get_101_RadRadialMenu_InnerNavigationRadiusFactor(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            return that.InnerNavigationRadiusFactor;
+        }
+        private void set_101_RadRadialMenu_InnerNavigationRadiusFactor(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            that.InnerNavigationRadiusFactor = (double)Value;
+        }
+        private object get_102_RadRadialMenu_InnerRadiusFactor(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            return that.InnerRadiusFactor;
+        }
+        private void set_102_RadRadialMenu_InnerRadiusFactor(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            that.InnerRadiusFactor = (double)Value;
+        }
+        private object get_103_RadRadialMenu_OuterRadiusFactor(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            return that.OuterRadiusFactor;
+        }
+        private void set_103_RadRadialMenu_OuterRadiusFactor(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            that.OuterRadiusFactor = (double)Value;
+        }
+        private object get_104_RadRadialMenu_ContentMenuBackgroundStyle(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            return that.ContentMenuBackgroundStyle;
+        }
+        private void set_104_RadRadialMenu_ContentMenuBackgroundStyle(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            that.ContentMenuBackgroundStyle = (global::Windows.UI.Xaml.Style)Value;
+        }
+        private object get_105_RadRadialMenu_NavigationMenuBackgroundStyle(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            return that.NavigationMenuBackgroundStyle;
+        }
+        private void set_105_RadRadialMenu_NavigationMenuBackgroundStyle(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            that.NavigationMenuBackgroundStyle = (global::Windows.UI.Xaml.Style)Value;
+        }
+        private object get_106_RadRadialMenu_CommandService(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            return that.CommandService;
+        }
+        private object get_107_RadRadialMenu_Commands(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            return that.Commands;
+        }
+        private object get_108_AttachableObject_Owner(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.AttachableObject<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>)instance;
+            return that.Owner;
+        }
+        private object get_109_RadRadialMenu_TargetElement(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance;
+            return that.TargetElement;
+        }
+        private object get_110_RadialMenuTriggerBehavior_AttachTriggers(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuTriggerBehavior)instance;
+            return that.AttachTriggers;
+        }
+        private void set_110_RadialMenuTriggerBehavior_AttachTriggers(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuTriggerBehavior)instance;
+            that.AttachTriggers = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuAttachTriggers)Value;
+        }
+        private object get_111_AttachableObject_Owner(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.AttachableObject<global::Windows.UI.Xaml.FrameworkElement>)instance;
+            return that.Owner;
+        }
+        private object get_112_BusyIndicatorAnimationAdapter_Animation(object instance)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.BusyIndicator.BusyIndicatorAnimationAdapter)instance;
+            return that.Animation;
+        }
+        private void set_112_BusyIndicatorAnimationAdapter_Animation(object instance, object Value)
+        {
+            var that = (global::Telerik.UI.Xaml.Controls.Primitives.BusyIndicator.BusyIndicatorAnimationAdapter)instance;
+            that.Animation = (global::Windows.UI.Xaml.Media.Animation.Storyboard)Value;
+        }
+    }
+
+    internal class XamlSystemBaseType : global::Windows.UI.Xaml.Markup.IXamlType
+    {
+        string _fullName;
+        global::System.Type _underlyingType;
+
+        public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+        {
+            _fullName = fullName;
+            _underlyingType = underlyingType;
+        }
+
+        public string FullName { get { return _fullName; } }
+
+        public global::System.Type UnderlyingType { get { return _underlyingType; } }
+
+        // The framework's own types: it knows them itself, so the app tells no base, member or value of them.
+        virtual public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return null; } }
+        virtual public global::Windows.UI.Xaml.Markup.IXamlMember ContentProperty { get { return null; } }
+        virtual public bool IsConstructible { get { return false; } }
+        virtual public bool IsCollection { get { return false; } }
+        virtual public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name) { return null; }
+        virtual public object ActivateInstance() { throw new global::System.NotImplementedException(); }
+        virtual public void AddToVector(object instance, object value) { throw new global::System.NotImplementedException(); }
+        virtual public object CreateFromString(string input) { throw new global::System.NotImplementedException(); }
+    }
+
+    internal delegate object Activator();
+    internal delegate void AddToCollection(object instance, object item);
+
+    internal class XamlUserType : XamlSystemBaseType
+    {
+        XamlTypeInfoProvider _provider;
+        global::Windows.UI.Xaml.Markup.IXamlType _baseType;
+        string _contentPropertyName;
+        global::System.Collections.Generic.HashSet<string> _memberNames = new global::System.Collections.Generic.HashSet<string>();
+        global::System.Collections.Generic.Dictionary<string, object> _enumValues;
+
+        public XamlUserType(XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
+            : base(fullName, fullType)
+        {
+            _provider = provider;
+            _baseType = baseType;
+        }
+
+        public Activator Activator { get; set; }
+        public AddToCollection CollectionAdd { get; set; }
+        public bool IsReturnTypeStub { get; private set; }
+        public bool IsLocalType { get; private set; }
+        public bool IsBindable { get; private set; }
+
+        override public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
+        override public global::Windows.UI.Xaml.Markup.IXamlMember ContentProperty { get { return _provider.GetMemberByLongName(_contentPropertyName); } }
+        override public bool IsConstructible { get { return Activator != null; } }
+        override public bool IsCollection { get { return CollectionAdd != null; } }
+
+        override public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name)
+        {
+            return _memberNames.Contains(name) ? _provider.GetMemberByLongName(FullName + "." + name) : null;
+        }
+
+        override public object ActivateInstance() { return Activator(); }
+
+        override public void AddToVector(object instance, object value) { CollectionAdd(instance, value); }
+
+        // An enum value from its name (any case) or number; names joined by commas are combined.
+        override public object CreateFromString(string input)
+        {
+            if (_enumValues == null)
+            {
+                return base.CreateFromString(input);
+            }
+            int value = 0;
+            foreach (string valuePart in input.Split(','))
+            {
+                string name = valuePart.Trim();
+                object enumValue;
+                int number;
+                if (_enumValues.TryGetValue(name, out enumValue))
+                {
+                    value |= global::System.Convert.ToInt32(enumValue);
+                }
+                else if (int.TryParse(name, global::System.Globalization.NumberStyles.Integer, global::System.Globalization.CultureInfo.InvariantCulture, out number))
+                {
+                    value |= number;
+                }
+                else
+                {
+                    throw new global::System.ArgumentException("Invalid Enum value: '" + input + "' for " + FullName);
+                }
+            }
+            return global::System.Enum.ToObject(UnderlyingType, value);
+        }
+
+        public void AddMemberName(string shortName) { _memberNames.Add(shortName); }
+
+        public void AddEnumValue(string name, object value)
+        {
+            if (_enumValues == null)
+            {
+                _enumValues = new global::System.Collections.Generic.Dictionary<string, object>(global::System.StringComparer.OrdinalIgnoreCase);
+            }
+            _enumValues.Add(name, value);
+        }
+
+        public void SetContentPropertyName(string contentPropertyName) { _contentPropertyName = contentPropertyName; }
+        public void SetIsReturnTypeStub() { IsReturnTypeStub = true; }
+        public void SetIsLocalType() { IsLocalType = true; }
+        public void SetIsBindable() { IsBindable = true; }
+    }
+
+    internal delegate object Getter(object instance);
+    internal delegate void Setter(object instance, object value);
+
+    internal class XamlMember : global::Windows.UI.Xaml.Markup.IXamlMember
+    {
+        XamlTypeInfoProvider _provider;
+        string _name;
+        string _typeName;
+
+        public XamlMember(XamlTypeInfoProvider provider, string name, string typeName)
+        {
+            _provider = provider;
+            _name = name;
+            _typeName = typeName;
+        }
+
+        public string Name { get { return _name; } }
+        public global::Windows.UI.Xaml.Markup.IXamlType Type { get { return _provider.GetXamlTypeByName(_typeName); } }
+        public bool IsReadOnly { get; private set; }
+        public bool IsDependencyProperty { get; private set; }
+        public Getter Getter { get; set; }
+        public Setter Setter { get; set; }
+
+        public void SetIsReadOnly() { IsReadOnly = true; }
+        public void SetIsDependencyProperty() { IsDependencyProperty = true; }
+
+        public object GetValue(object instance) { return Getter(instance); }
+
+        public void SetValue(object instance, object value)
+        {
+            if (Setter == null)
+            {
+                throw new global::System.InvalidOperationException("SetValue: " + _name + " is read-only");
+            }
+            Setter(instance, value);
+        }
     }
 }
