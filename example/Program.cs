@@ -49,7 +49,7 @@ namespace DataGrid.Example
             Line(depth, type.FullName);
             foreach (XAttribute attribute in element.Attributes().Where(a => !a.IsNamespaceDeclaration && a.Name.Namespace != X))
             {
-                IXamlMember member = FindMember(type, attribute.Name.LocalName) ?? throw Error(element, attribute, "unknown member");
+                IXamlMember member = FindMember(type, t => t.GetMember(attribute.Name.LocalName)) ?? throw Error(element, attribute, "unknown member");
                 if (member.IsReadOnly)
                 {
                     throw Error(element, attribute, "read-only member");
@@ -60,16 +60,12 @@ namespace DataGrid.Example
             foreach (XElement property in element.Elements().Where(e => e.Name.LocalName.Contains('.')))
             {
                 string name = property.Name.LocalName.Substring(property.Name.LocalName.LastIndexOf('.') + 1);
-                Fill(instance, FindMember(type, name) ?? throw Error(property, null, "unknown member"), property, property.Elements().ToArray(), depth);
+                Fill(instance, FindMember(type, t => t.GetMember(name)) ?? throw Error(property, null, "unknown member"), property, property.Elements().ToArray(), depth);
             }
             XElement[] content = element.Elements().Where(e => !e.Name.LocalName.Contains('.')).ToArray();
             if (content.Length > 0)
             {
-                IXamlMember contentProperty = null;
-                for (IXamlType t = type; t != null && contentProperty == null; t = t.BaseType)
-                {
-                    contentProperty = t.ContentProperty;
-                }
+                IXamlMember contentProperty = FindMember(type, t => t.ContentProperty);
                 if (contentProperty != null)
                 {
                     Fill(instance, contentProperty, element, content, depth);
@@ -115,12 +111,13 @@ namespace DataGrid.Example
             return ns.StartsWith("using:") ? App.GetXamlType(ns.Substring("using:".Length) + "." + element.Name.LocalName) : null;
         }
 
-        private static IXamlMember FindMember(IXamlType type, string name)
+        // A member of the type or, failing that, of its base types.
+        private static IXamlMember FindMember(IXamlType type, Func<IXamlType, IXamlMember> find)
         {
             IXamlMember member = null;
             for (IXamlType t = type; t != null && member == null; t = t.BaseType)
             {
-                member = t.GetMember(name);
+                member = find(t);
             }
             return member;
         }
