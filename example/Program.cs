@@ -135,9 +135,15 @@ namespace DataGrid.Example
                     case "String":
                     case "Object": return text;
                     default:
-                        // The framework parses its own enums; the app's and the library's go through CreateFromString.
-                        bool frameworkEnum = type.UnderlyingType.IsEnum && type.UnderlyingType.Namespace.StartsWith("Windows.");
-                        return frameworkEnum ? Enum.Parse(type.UnderlyingType, text, true) : type.CreateFromString(text);
+                        try
+                        {
+                            return type.CreateFromString(text);
+                        }
+                        catch (NotImplementedException) when (type.UnderlyingType.IsEnum)
+                        {
+                            // The app names the framework's own enums without their values: the framework parses them itself.
+                            return Enum.Parse(type.UnderlyingType, text, true);
+                        }
                 }
             }
             catch (Exception)
