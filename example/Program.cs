@@ -29,7 +29,7 @@ namespace DataGrid.Example
                 string rootClass = (string)root.Attribute(X + "Class");
                 Build(root, rootClass == null ? null : App.GetXamlType(rootClass), 0);
             }
-            catch (Exception e) when (e is MarkupException || e is XmlException || e is IOException)
+            catch (Exception e) when (e is MarkupException || e is XmlException || e is IOException || e is UnauthorizedAccessException)
             {
                 Console.Error.WriteLine(path + ": " + e.Message);
                 return 1;

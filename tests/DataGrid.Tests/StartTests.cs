@@ -83,6 +83,8 @@ namespace DataGrid.Tests
             (code, _, error) = Start("<g:RadDataGrid xmlns:g='using:Telerik.UI.Xaml.Controls.Grid' RowHight='3' />");
             Assert.Equal(1, code);
             Assert.Contains("<RadDataGrid> attribute RowHight: unknown member", error);
+
+            Assert.Equal(1, Program.Main(new[] { AppContext.BaseDirectory }));
         }
     }
 }
