@@ -83,25 +83,44 @@ namespace DataGrid.Example
             return instance;
         }
 
-        // A read-only member's collection takes each child element; another member takes its single child.
+        // A read-only member's collection takes each child element; another member takes its single child; a
+        // read-only member that is no collection takes none.
         private static void Fill(object instance, IXamlMember member, XElement parent, XElement[] children, int depth)
         {
             Line(depth + 1, member.Name + ":");
+            if (member.IsReadOnly && !member.Type.IsCollection)
+            {
+                throw Error(parent, null, "read-only member");
+            }
             if (member.IsReadOnly)
             {
                 object collection = member.GetValue(instance);
                 foreach (XElement child in children)
                 {
-                    member.Type.AddToVector(collection, Build(child, null, depth + 2));
+                    Hand(child, member, item => member.Type.AddToVector(collection, item), depth);
                 }
             }
             else if (children.Length == 1)
             {
-                member.SetValue(instance, Build(children[0], null, depth + 2));
+                Hand(children[0], member, value => member.SetValue(instance, value), depth);
             }
             else
             {
                 throw Error(parent, null, member.Name + " takes one element, not " + children.Length);
+            }
+        }
+
+        // Builds the element and hands it to the member's collection or setter, which refuse an object of another type.
+        private static void Hand(XElement element, IXamlMember member, Action<object> take, int depth)
+        {
+            object value = Build(element, null, depth + 2);
+            try
+            {
+                take(value);
+            }
+            catch (InvalidCastException)
+            {
+                throw Error(element, null, "wrong type for " + member.Name);
             }
         }
 

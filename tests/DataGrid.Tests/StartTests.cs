@@ -84,6 +84,19 @@ namespace DataGrid.Tests
             Assert.Equal(1, code);
             Assert.Contains("<RadDataGrid> attribute RowHight: unknown member", error);
 
+            (code, _, error) = Start("<g:RadDataGrid xmlns:g='using:Telerik.UI.Xaml.Controls.Grid' xmlns:p='using:Telerik.UI.Xaml.Controls.Primitives'>" +
+                "<g:RadDataGrid.Columns><p:RadialMenuItem /></g:RadDataGrid.Columns></g:RadDataGrid>");
+            Assert.Equal(1, code);
+            Assert.Contains("<RadialMenuItem>: wrong type for Columns", error);
+
+            (code, _, error) = Start("<g:RadDataGrid xmlns:g='using:Telerik.UI.Xaml.Controls.Grid'><g:RadDataGrid.DragBehavior><g:DataGridTemplateColumn /></g:RadDataGrid.DragBehavior></g:RadDataGrid>");
+            Assert.Equal(1, code);
+            Assert.Contains("<DataGridTemplateColumn>: wrong type for DragBehavior", error);
+
+            (code, _, error) = Start("<g:RadDataGrid xmlns:g='using:Telerik.UI.Xaml.Controls.Grid'><g:RadDataGrid.CommandService><g:DataGridTemplateColumn /></g:RadDataGrid.CommandService></g:RadDataGrid>");
+            Assert.Equal(1, code);
+            Assert.Contains("<RadDataGrid.CommandService>: read-only member", error);
+
             Assert.Equal(1, Program.Main(new[] { AppContext.BaseDirectory }));
         }
     }
